@@ -59,8 +59,8 @@ namespace LANNOTRA
                 }
                 else
                 {
-                    //Use Environment.TickCount
-                    return Environment.TickCount;
+                    //Use Environment.TickCount64
+                    return Environment.TickCount64;
                 }
             }
         }
